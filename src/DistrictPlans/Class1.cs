@@ -61,20 +61,4 @@ namespace PelvoZa.libSvDTO {
         public bool isBuildLayer { get; set; }
         public bool isDisplayLayer { get; set; }
     }
-    public class DataDictionaryPartDTO {
-        public int dataID { get; set; }
-        public string dataItem { get; set; }
-        public bool isData { get; set; }
-        public int parent { get; set; }
-        public bool isChildRequired { get; set; }
-    }
-    /// <summary>
-    /// The list property starts as null, so readers must check it before enumerating.
-    /// </summary>
-    public class ACSDistrictSummaryReportDefinitionListDTO {
-        public List<ACSDistrictSummaryReportDefinitionDTO> ACSDistrictSummaryReportDefinitionList { get; set; }
-    }
-    public class CensusGeometryListDTO {
-        public List<CensusGeometryDTO> censusGeometryList { get; set; }
-    }
 }
