@@ -15,30 +15,23 @@ namespace libSvDTO.Tests
 		}
 
 		[Fact]
-		public void PctQueryMinReadsAndWritesAlongTheValueRange()
+		public void PercentagesReadAndWriteAlongTheValueRange()
 		{
-			CriteriaDatasetMemberDTO member = Criterion(350, 600);
+			CriteriaDatasetMemberDTO member = Criterion(350, 350);
 			Assert.Equal(50, member.pctQueryMin);
-			member.queryMin = 104;
-			Assert.Equal(0, member.pctQueryMin);
-
-			member.pctQueryMin = 0;
-			Assert.Equal(104, member.queryMin);
-			member.pctQueryMin = 30;
-			Assert.Equal(250, member.queryMin);
-		}
-
-		[Fact]
-		public void PctQueryMaxReadsAndWritesAlongTheValueRange()
-		{
-			CriteriaDatasetMemberDTO member = Criterion(100, 350);
 			Assert.Equal(50, member.pctQueryMax);
+			member.queryMin = 104;
 			member.queryMax = 104;
+			Assert.Equal(0, member.pctQueryMin);
 			Assert.Equal(0, member.pctQueryMax);
 
+			member.pctQueryMin = 0;
 			member.pctQueryMax = 0;
+			Assert.Equal(104, member.queryMin);
 			Assert.Equal(104, member.queryMax);
+			member.pctQueryMin = 30;
 			member.pctQueryMax = 30;
+			Assert.Equal(250, member.queryMin);
 			Assert.Equal(250, member.queryMax);
 		}
 
