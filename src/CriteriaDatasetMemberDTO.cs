@@ -8,9 +8,6 @@
  */
 namespace PelvoZa.libSvDTO
 {
-    using System;
-
-
     public class CriteriaDatasetMemberDTO : System.ComponentModel.INotifyPropertyChanged
     {
         private int _dataDictionaryID;
@@ -26,50 +23,14 @@ namespace PelvoZa.libSvDTO
             {
                 // Stores only on change and raises no PropertyChanged, unlike the query bound
                 // setters.
-                if ((this._dataDictionaryID != value))
+                if (this._dataDictionaryID != value)
                 {
                     this._dataDictionaryID = value;
                 }
             }
         }
 
-        /// <summary>
-        /// Backing delegate for PropertyChanged, replaced whole on each add or remove.
-        /// </summary>
-        private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
-
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged
-        {
-            // Adds without a lock: combine with the current delegate, then swap it in with
-            // CompareExchange only if no other thread replaced the field meanwhile; otherwise
-            // retry with the newer value.
-            add
-            {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler oldHandler;
-                do
-                {
-                    oldHandler = handler;
-                    System.ComponentModel.PropertyChangedEventHandler newHandler = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(oldHandler, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, newHandler, oldHandler);
-                }
-                while (((object)handler != (object)oldHandler));
-            }
-            // Mirror of add; removing a handler that is not attached leaves the delegate as it
-            // was.
-            remove
-            {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler oldHandler;
-                do
-                {
-                    oldHandler = handler;
-                    System.ComponentModel.PropertyChangedEventHandler newHandler = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(oldHandler, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, newHandler, oldHandler);
-                }
-                while (((object)handler != (object)oldHandler));
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
 
         /// <summary>
         /// Raises PropertyChanged for the given name when at least one handler is attached; with
@@ -77,9 +38,9 @@ namespace PelvoZa.libSvDTO
         /// </summary>
         protected void NotifyPropertyChanged(string propertyName)
         {
-            if (!(this.propertyChanged == null))
+            if (this.PropertyChanged != null)
             {
-                this.propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+                this.PropertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
         }
         /// <summary>
@@ -96,7 +57,7 @@ namespace PelvoZa.libSvDTO
             }
             set
             {
-                if ((_dataName != value))
+                if (_dataName != value)
                 {
                     _dataName = value;
                 }
@@ -118,7 +79,7 @@ namespace PelvoZa.libSvDTO
             }
             set
             {
-                if ((this._valueMin != value))
+                if (this._valueMin != value)
                 {
                     this._valueMin = value;
                 }
@@ -136,7 +97,7 @@ namespace PelvoZa.libSvDTO
             }
             set
             {
-                if ((this._valueMax != value))
+                if (this._valueMax != value)
                 {
                     this._valueMax = value;
                 }
@@ -157,7 +118,7 @@ namespace PelvoZa.libSvDTO
             }
             set
             {
-                if ((_queryMin != value))
+                if (_queryMin != value)
                 {
                     _queryMin = value;
                     // Announces the percentage name too, since pctQueryMin is computed from
@@ -176,7 +137,7 @@ namespace PelvoZa.libSvDTO
             }
             set
             {
-                if ((_queryMax != value))
+                if (_queryMax != value)
                 {
                     _queryMax = value;
                     NotifyPropertyChanged("queryMax");
@@ -194,7 +155,7 @@ namespace PelvoZa.libSvDTO
 
             get
             {
-                return (int)(((double)this.queryMin - (double)this.offset) / this.range * 100.0);
+                return (int)((this.queryMin - (double)this.offset) / this.range * 100.0);
             }
             set
             {
@@ -204,8 +165,7 @@ namespace PelvoZa.libSvDTO
                 {
                     // Scales back, truncates, then adds offset: setting 30 gives 30 / 100 * 500 =
                     // 150, so queryMin becomes 250 and its setter raises both notifications.
-                    int res = (int)(((double)value) / 100.0 * this.range);
-                    this.queryMin = res + this.offset;
+                    this.queryMin = (int)(value / 100.0 * this.range) + this.offset;
                 }
             }
         }
@@ -217,14 +177,13 @@ namespace PelvoZa.libSvDTO
         {
             get
             {
-                return (int)(((double)this.queryMax - (double)this.offset) / this.range * 100.0);
+                return (int)((this.queryMax - (double)this.offset) / this.range * 100.0);
             }
             set
             {
                 if (pctQueryMax != value)
                 {
-                    int res = (int)(((double)value) / 100.0 * this.range);
-                    this.queryMax = res + this.offset;
+                    this.queryMax = (int)(value / 100.0 * this.range) + this.offset;
                 }
             }
         }
@@ -238,7 +197,7 @@ namespace PelvoZa.libSvDTO
             }
             set
             {
-                if ((this._isQueryCriteria != value))
+                if (this._isQueryCriteria != value)
                 {
                     this._isQueryCriteria = value;
                     NotifyPropertyChanged("isQueryCriteria");
@@ -255,7 +214,7 @@ namespace PelvoZa.libSvDTO
             }
             set
             {
-                if ((this._isSelected != value))
+                if (this._isSelected != value)
                 {
                     this._isSelected = value;
                     NotifyPropertyChanged("isSelected");
