@@ -1,5 +1,3 @@
-using System.Collections.Generic;
-
 namespace DistrictPlans {
     /// <summary>
     /// Members run from the smallest census unit, Block, up to County, with VTD and Root after
